@@ -8,6 +8,44 @@ namespace evedb {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class eveUnitsRow : global::System.Data.DataRow {
+            
+            private eveUnitsDataTable tableeveUnits;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal eveUnitsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableeveUnits = ((eveUnitsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string unitName {
+                get {
+                    return ((string)(this[this.tableeveUnits.unitNameColumn]));
+                }
+                set {
+                    this[this.tableeveUnits.unitNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string displayName {
+                get {
+                    return ((string)(this[this.tableeveUnits.displayNameColumn]));
+                }
+                set {
+                    this[this.tableeveUnits.displayNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string description {
+                get {
+                    return ((string)(this[this.tableeveUnits.descriptionColumn]));
+                }
+                set {
+                    this[this.tableeveUnits.descriptionColumn] = value;
+                }
+            }
 	            
             /// <summary>
             /// The child rows are found through the relation named "eveUnits_dgmAttributeTypes".
@@ -1085,6 +1123,223 @@ namespace evedb {
                 // After this call the unitID getter throws and eveUnitsRow returns null until a
                 // unit is set again.
                 this[this.tabledgmAttributeTypes.unitIDColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dgmTypeAttributesRow : global::System.Data.DataRow {
+            
+            private dgmTypeAttributesDataTable tabledgmTypeAttributes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dgmTypeAttributesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledgmTypeAttributes = ((dgmTypeAttributesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short typeID {
+                get {
+                    return ((short)(this[this.tabledgmTypeAttributes.typeIDColumn]));
+                }
+                set {
+                    this[this.tabledgmTypeAttributes.typeIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int attributeID {
+                get {
+                    return ((int)(this[this.tabledgmTypeAttributes.attributeIDColumn]));
+                }
+                set {
+                    this[this.tabledgmTypeAttributes.attributeIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int valueInt {
+                get {
+                    try {
+                        return ((int)(this[this.tabledgmTypeAttributes.valueIntColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valueInt\' in table \'dgmTypeAttributes\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledgmTypeAttributes.valueIntColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double valueFloat {
+                get {
+                    try {
+                        return ((double)(this[this.tabledgmTypeAttributes.valueFloatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valueFloat\' in table \'dgmTypeAttributes\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledgmTypeAttributes.valueFloatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsvalueIntNull() {
+                return this.IsNull(this.tabledgmTypeAttributes.valueIntColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsvalueFloatNull() {
+                return this.IsNull(this.tabledgmTypeAttributes.valueFloatColumn);
+            }
+            
+            /// <summary>
+            /// The value this row holds, read as invTypesRow.GetAttributeFloat reads it: valueInt
+            /// when it is set, otherwise valueFloat.
+            /// </summary>
+            public double Value {
+                get {
+                    if (this.IsvalueIntNull()) {
+                        return this.valueFloat;
+                    }
+                    return this.valueInt;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dgmEffectsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dgmEffectsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dgmTypeEffectsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dgmTypeEffectsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class invCategoriesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal invCategoriesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dgmEffectsRowChangeEvent : global::System.EventArgs {
+            
+            private dgmEffectsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dgmEffectsRowChangeEvent(dgmEffectsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dgmEffectsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dgmTypeAttributesRowChangeEvent : global::System.EventArgs {
+            
+            private dgmTypeAttributesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dgmTypeAttributesRowChangeEvent(dgmTypeAttributesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dgmTypeAttributesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dgmTypeEffectsRowChangeEvent : global::System.EventArgs {
+            
+            private dgmTypeEffectsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dgmTypeEffectsRowChangeEvent(dgmTypeEffectsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dgmTypeEffectsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

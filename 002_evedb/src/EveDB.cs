@@ -664,5 +664,57 @@ namespace evedb {
                         this.tablemapSolarSystemJumps.toSolarSystemIDColumn}, false);
             this.Relations.Add(this.relationmapSolarSystems_mapSolarSystemJumps1);
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        /// <summary>
+        /// Reads a cache written by SaveFile. Returns null when the file is missing or cannot be
+        /// read into this schema.
+        /// </summary>
+        public static EveDB LoadFile(string path) {
+            if (!global::System.IO.File.Exists(path)) {
+                return null;
+            }
+            try {
+                EveDB db = new EveDB();
+                db.ReadXml(path);
+                return db;
+            }
+            catch (global::System.Exception) {
+                return null;
+            }
+        }
+        
+        public void SaveFile(string path) {
+            this.WriteXml(path);
+        }
+        
+        public int LoadSQLTables(global::System.Data.SqlClient.SqlConnection conn, string[] tables) {
+            int read = 0;
+            foreach (string table in tables) {
+                read += this.LoadSQLTable(conn, table, "select * from " + table);
+            }
+            return read;
+        }
+        
+        /// <summary>
+        /// Fills the named table from the query and returns the number of rows read.
+        /// </summary>
+        public int LoadSQLTable(global::System.Data.SqlClient.SqlConnection conn, string table, string select) {
+            using (global::System.Data.SqlClient.SqlDataAdapter adapter = new global::System.Data.SqlClient.SqlDataAdapter(select, conn)) {
+                return adapter.Fill(this, table);
+            }
+        }
+        
+        public delegate void dgmEffectsRowChangeEventHandler(object sender, dgmEffectsRowChangeEvent e);
+        
+        public delegate void dgmTypeAttributesRowChangeEventHandler(object sender, dgmTypeAttributesRowChangeEvent e);
+        
+        public delegate void dgmTypeEffectsRowChangeEventHandler(object sender, dgmTypeEffectsRowChangeEvent e);
     }
 }

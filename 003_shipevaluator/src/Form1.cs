@@ -23,7 +23,7 @@ namespace ship_evaluator
         {
             this.Icon = ship_evaluator.Properties.Resources.IconMain;
 
-            string cachepath = AppDomain.CurrentDomain.BaseDirectory + "DataCache.dat";
+            string cachepath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataCache.dat");
             ShowProgress progress = new ShowProgress("Loading...");
             progress.Show();
             progress.Update();
