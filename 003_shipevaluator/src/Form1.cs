@@ -455,9 +455,8 @@ namespace ship_evaluator
         private void buttonLegendsClearUnchecked_Click(object sender, EventArgs e)
         {
             legends.BeginUpdate();
-            // Removing items from inside this foreach changes the collection while it is being
-            // enumerated.
-            foreach (ListViewItem item in legends.Items)
+            // Walks a copy, so that removing an item does not skip the one after it.
+            foreach (ListViewItem item in legends.Items.Cast<ListViewItem>().ToList())
             {
                 if (!item.Checked)
                 {
