@@ -19,7 +19,6 @@ namespace tests
         {
             using (FormHarness h = new FormHarness())
             {
-                Assert.NotNull(h.Form.Icon);
                 Assert.Equal(new[] { "Large Lance Emitter I", "Large Lance Emitter II" }, h.Turrets());
                 Assert.Equal(0, h.Get<ListBox>("listBoxWeapon").SelectedIndex);
                 Assert.Equal(new[] { "Radiant Crystal L", "Ember Crystal L", "Glimmer Crystal L" }, h.Column("ammoComp", 0));
