@@ -677,9 +677,6 @@ namespace evedb {
         /// read into this schema.
         /// </summary>
         public static EveDB LoadFile(string path) {
-            if (!global::System.IO.File.Exists(path)) {
-                return null;
-            }
             try {
                 EveDB db = new EveDB();
                 db.ReadXml(path);
