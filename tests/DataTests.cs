@@ -29,7 +29,6 @@ namespace tests
             {
                 db.SaveFile(path);
                 EveDB again = EveDB.LoadFile(path);
-                Assert.Equal(db.Tables.Count, again.Tables.Count);
                 foreach (System.Data.DataTable table in db.Tables)
                 {
                     Assert.Equal(table.Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray),

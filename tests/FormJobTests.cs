@@ -116,8 +116,12 @@ namespace tests
                 TreeNode deepest = tree[0].Nodes[0].Nodes[0].Nodes[0];
                 Assert.Equal("Gunnery : level 3", deepest.Text);
                 Assert.Equal(Color.LightPink, deepest.BackColor);
+                Assert.Equal(new[] { "None" }, h.Column("listSkill", 0));
 
                 h.Get<ComboBox>("comboCharacter").SelectedIndex = 1;
+                Assert.Equal(h.Get<evedb.EveDB>("evedb_").invTypes.ByGroupid(255).Select(t => t.typeName).OrderBy(n => n),
+                    h.Column("listSkill", 0).OrderBy(n => n));
+                Assert.All(h.Column("listSkill", 1), level => Assert.Equal("5", level));
                 tree = h.Get<TreeView>("treeReqSkill").Nodes;
                 Assert.Equal(Color.LightGreen, tree[1].BackColor);
                 Assert.Equal(Color.LightGreen, tree[0].Nodes[0].Nodes[0].Nodes[0].BackColor);
@@ -135,6 +139,10 @@ namespace tests
                 Assert.Equal(new[] { Color.LightBlue }, h.Graph().Functions.Select(f => f.Color));
                 h.Get<ComboBox>("comboChargeColor").SelectedIndex = 1;
                 Assert.Equal(new[] { Color.LightCoral }, h.Graph().Functions.Select(f => f.Color));
+                h.Get<ListBox>("listBoxWeapon").SelectedIndex = 1;
+                TurretCharge tc = (TurretCharge)ammo.Items[0].Tag;
+                Assert.Equal("Large Lance Emitter II", tc.TurretName);
+                Assert.Equal(tc.HitQualityExpectedDPS(20000, 200, 125), h.Graph().Functions.Single().Functor(20), 9);
 
                 h.Press("checkAllAmmo");
                 Assert.Empty(ammo.CheckedItems);
@@ -149,7 +157,7 @@ namespace tests
 
                 h.Press("buttonPushAllAmmoComp");
                 Assert.Equal(new[] { "Ember Crystal L", "Glimmer Crystal L", "Radiant Crystal L" }, h.Column("legends", 1).OrderBy(n => n));
-                Assert.All(h.Column("legends", 0), t => Assert.Equal("Large Lance Emitter I", t));
+                Assert.All(h.Column("legends", 0), t => Assert.Equal("Large Lance Emitter II", t));
                 Assert.All(h.List("legends").Items.Cast<ListViewItem>(), i => Assert.Equal(Color.LightCoral, i.BackColor));
             }
         }
@@ -186,13 +194,20 @@ namespace tests
                 legends.Items[1].Checked = false;
                 h.Press("buttonLegendsClearUnchecked");
                 Assert.Equal(new[] { "None" }, h.Column("legends", 11));
+                Func<int> curves = () => h.Graph().Functions.Count;
+                int ammoCurves = h.List("ammoComp").CheckedItems.Count;
                 legends.Items[0].Selected = true;
+                Assert.Equal(ammoCurves + 1, curves());
                 h.Press("button1");
                 Assert.Equal(0, legends.Items.Count);
+                Assert.Equal(ammoCurves, curves());
                 h.Press("buttonPushAllAmmoComp");
                 Assert.Equal(1, legends.Items.Count);
+                legends.Items[0].Selected = true;
+                Assert.Equal(ammoCurves + 1, curves());
                 h.Press("buttonClearLegends");
                 Assert.Equal(0, legends.Items.Count);
+                Assert.Equal(ammoCurves, curves());
             }
         }
 

@@ -412,6 +412,7 @@ namespace ship_evaluator
                 legends.Items.Remove(lvi);
             }
             legends.EndUpdate();
+            UpdateTrackingGrapph();
         }
 
         private void legends_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
@@ -450,6 +451,7 @@ namespace ship_evaluator
             legends.BeginUpdate();
             legends.Items.Clear();
             legends.EndUpdate();
+            UpdateTrackingGrapph();
         }
 
         private void buttonLegendsClearUnchecked_Click(object sender, EventArgs e)
@@ -802,6 +804,7 @@ namespace ship_evaluator
                 }
             }
             ammoComp.EndUpdate();
+            UpdateTrackingGrapph();
         }
         #endregion turretSelect
 
