@@ -33,6 +33,12 @@ namespace tests
             TurretCharge tech1 = new TurretCharge(db, 2001, 2401, new CharactorSkillNone());
             TurretCharge tech1Full = new TurretCharge(db, 2001, 2401, full);
             Assert.Equal(tech1.MaxDamage * 1.15 * 1.25, tech1Full.MaxDamage, 9);
+
+            // A required skill held in the float column alone counts as the integer one does.
+            EveDB.dgmTypeAttributesRow skill = db.dgmTypeAttributes.FindBytypeIDattributeID(2002, 182);
+            skill[db.dgmTypeAttributes.valueIntColumn] = DBNull.Value;
+            skill.valueFloat = 3309;
+            Assert.Equal(tech2Full.MaxDamage, new TurretCharge(db, 2002, 2401, full).MaxDamage, 9);
         }
 
         [Fact]

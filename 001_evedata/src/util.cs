@@ -23,7 +23,7 @@ namespace evedata
         public static int getReqSkill(EveDB.invTypesRow item, int index) {
             EveDB.dgmTypeAttributesRow r = item.GetAttribute(attrskill[index]);
             if (r!=null) {
-                return r.valueInt;
+                return (int)r.Value;
             }
             return -1;
         }
@@ -35,7 +35,7 @@ namespace evedata
         public static int getReqSkillLevel(EveDB.invTypesRow item, int index) {
             EveDB.dgmTypeAttributesRow r = item.GetAttribute(attrlevel[index]);
             if (r != null) {
-                return r.valueInt;
+                return (int)r.Value;
             }
             return -1;
         }

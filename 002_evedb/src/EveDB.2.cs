@@ -852,8 +852,8 @@ namespace evedb {
             
             /// <summary>
             /// This returns true when any attribute listed in attrskill holds skillid as its
-            /// integer value on this type. It returns false when none do, including when the type
-            /// has none of those attributes. The search stops at the first match.
+            /// value on this type, read as the row's Value reads it. It returns false when none do,
+            /// including when the type has none of those attributes. The search stops at the first match.
             /// </summary>
             public bool isDirectReqSkill(int skillid)
             {
@@ -863,7 +863,7 @@ namespace evedb {
                     // A missing attribute row is skipped through the null test on the next line,
                     // so the loop goes on to the next ID.
                     row = DB.dgmTypeAttributes.byTypeidAttributeid(typeID, attr);
-                    if (row != null && row.valueInt == skillid)
+                    if (row != null && row.Value == skillid)
                         return true;
                 }
                 return false;
