@@ -62,6 +62,7 @@ namespace ship_evaluator
                 // loaded_ stays false, so handlers fired during shutdown do nothing.
                 if (evedb_ == null)
                 {
+                    progress.Close();
                     MessageBox.Show("fail to load cache or SQL");
                     //データ読み込みミスしたら
                     Close();
@@ -686,14 +687,14 @@ namespace ship_evaluator
 
             e.Graphics.FillRectangle(Brushes.Black, e.Bounds);
             // The item index is -1 when the combo has no item to draw, and Items[-1] throws.
-            e.Graphics.FillRectangle(new SolidBrush(
-                (Color)comboChargeColor.Items[e.Index]), rc);
+            using (SolidBrush brush = new SolidBrush((Color)comboChargeColor.Items[e.Index]))
+                e.Graphics.FillRectangle(brush, rc);
 
             // If the ListBox has focus, draw a focus rectangle 
             // around the selected item.
             if ((e.State & DrawItemState.Focus) != 0)
-                e.Graphics.DrawRectangle(new Pen(Brushes.Black, 4),
-                    rc);
+                using (Pen pen = new Pen(Brushes.Black, 4))
+                    e.Graphics.DrawRectangle(pen, rc);
         }
 
         private void comboChargeColor_SelectedIndexChanged(object sender, EventArgs e)
@@ -1045,11 +1046,13 @@ namespace ship_evaluator
                     CharacterSkill skillxml = new CharacterSkillXML(openSkillXMLDialog.FileName);
                     addCharacter(skillxml);
                     // The imported character is selected, which refreshes the skill list and the
-                    // turret. If the import fails, the first character is selected again.
+                    // turret. If the import fails, the reason is shown and the first character is
+                    // selected again.
                     comboCharacter.SelectedIndex = characters_.Count-1;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("fail to import skill XML: " + ex.Message);
                     ResetSkill();
                 }
 

@@ -244,7 +244,7 @@ namespace ship_evaluator
         void DrawYAxisLabel(string label, Graphics g, Brush b, Font font, float sy, float orgx)
         {
             SizeF s = g.MeasureString(label, this.Font);
-            g.DrawString(label, font, b, new PointF(orgx - xAxis.gridlen - 2 - s.Width, sy - s.Height / 2));
+            g.DrawString(label, font, b, new PointF(orgx - yAxis.gridlen - 2 - s.Width, sy - s.Height / 2));
         }
 
         void DrawFunction(Graphics g, RectangleF r, Func f)
@@ -258,7 +258,7 @@ namespace ship_evaluator
          
             // DrawLines throws on fewer than two points, so a plot narrower than two pixels draws
             // nothing.
-            if ((to_x-from_x) < 2) return;
+            if ((to_x-from_x) < 2) { pen.Dispose(); return; }
 
             // One point per pixel column from from_x up to, but not including, to_x; each y is
             // truncated to a whole pixel.
@@ -273,6 +273,7 @@ namespace ship_evaluator
                 table[x - from_x].Y = (int)sy;
             }
             g.DrawLines(pen, table);
+            pen.Dispose();
             // The value at the sampler is labelled left of the y axis, with an aqua line from the
             // left edge to the sampler line.
             if (sampler_show)
@@ -344,6 +345,7 @@ namespace ship_evaluator
                 else
                 {
                     sampler_show = false;
+                    this.Invalidate();
                 }
             }
 
