@@ -190,32 +190,32 @@ namespace evedb {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.al != null)) {
-                    this.al(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
+                if ((this.dgmEffectsRowChanged != null)) {
+                    this.dgmEffectsRowChanged(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
+                if ((this.dgmEffectsRowChanging != null)) {
+                    this.dgmEffectsRowChanging(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.an != null)) {
-                    this.an(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
+                if ((this.dgmEffectsRowDeleted != null)) {
+                    this.dgmEffectsRowDeleted(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.am != null)) {
-                    this.am(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
+                if ((this.dgmEffectsRowDeleting != null)) {
+                    this.dgmEffectsRowDeleting(this, new dgmEffectsRowChangeEvent(((dgmEffectsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -522,14 +522,6 @@ namespace evedb {
             private global::System.Data.DataColumn columneffectID;
             
             private global::System.Data.DataColumn columnisDefault;
-            
-            private dgmTypeEffectsRowChangeEventHandler dgmTypeEffectsRowChangingHandler;
-            
-            private dgmTypeEffectsRowChangeEventHandler dgmTypeEffectsRowChangedHandler;
-            
-            private dgmTypeEffectsRowChangeEventHandler dgmTypeEffectsRowDeletingHandler;
-            
-            private dgmTypeEffectsRowChangeEventHandler dgmTypeEffectsRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public dgmTypeEffectsDataTable() {

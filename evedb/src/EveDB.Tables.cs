@@ -59,13 +59,13 @@ namespace evedb {
             
             private global::System.Data.DataColumn columnfittingUsageChanceAttributeID;
             
-            public event dgmEffectsRowChangeEventHandler ak;
+            public event dgmEffectsRowChangeEventHandler dgmEffectsRowChanging;
             
-            public event dgmEffectsRowChangeEventHandler al;
+            public event dgmEffectsRowChangeEventHandler dgmEffectsRowChanged;
             
-            public event dgmEffectsRowChangeEventHandler am;
+            public event dgmEffectsRowChangeEventHandler dgmEffectsRowDeleting;
             
-            public event dgmEffectsRowChangeEventHandler an;
+            public event dgmEffectsRowChangeEventHandler dgmEffectsRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public dgmEffectsDataTable() {
