@@ -45,7 +45,6 @@ namespace ship_evaluator
             private Color color_ = Color.White;
             private string desc_;
             private bool selected_ = false;
-            static FuncDelegator q;
 
             public Func(FuncDelegator f, Color col, string desc)
             {
@@ -128,8 +127,7 @@ namespace ship_evaluator
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
         }
 
-        event EventHandler p;
-        public event EventHandler BeforeRender { add { p += value; } remove { p -= value; } }
+        public event EventHandler BeforeRender;
 
         delegate void IterateGraphXIter(double x, int i, int from, int to);
 
@@ -299,7 +297,7 @@ namespace ship_evaluator
         {
             // BeforeRender fires before any drawing, so handlers can change the axes or functions
             // for this frame.
-            if(p!=null) p(this,new EventArgs());
+            if(BeforeRender!=null) BeforeRender(this,new EventArgs());
 
             Rectangle client = new Rectangle(new Point(0, 0), this.Size);
 
