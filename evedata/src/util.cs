@@ -13,8 +13,8 @@ namespace evedata
         /// Attribute ids holding a required skill's type id, for slots 0, 1 and 2. Keep the same
         /// length and order as attrlevel.
         /// </summary>
-        static int[] attrskill = { 182, 183, 184 };
-        static int[] attrlevel = { 277, 278, 279 };
+        static int[] attrskill = { EveAttribute.requiredSkill1, EveAttribute.requiredSkill2, EveAttribute.requiredSkill3 };
+        static int[] attrlevel = { EveAttribute.requiredSkill1Level, EveAttribute.requiredSkill2Level, EveAttribute.requiredSkill3Level };
 
         /// <summary>
         /// Index must be 0 to 2, or the array lookup throws. Returns -1 when the item has no such

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using MyControls;
+using evedata;
 using evedb;
 using System.Data.SqlClient;
 
@@ -140,8 +141,8 @@ namespace ship_evaluator
             //どうやっても市場に登場しているもの＝published
             //sisi・・・サーバーライブにしか登場しないもの
             EveDB.invTypesRow invtypes = evedb_.invTypes.FindBytypeID(typeid);
-            EveDB.dgmTypeAttributesRow techLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, 633);
-            EveDB.dgmTypeAttributesRow metaLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, 422);
+            EveDB.dgmTypeAttributesRow techLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, EveAttribute.metaLevel);
+            EveDB.dgmTypeAttributesRow metaLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, EveAttribute.techLevel);
 
             if (metaLevelRow != null && techLevelRow != null)
             {
@@ -769,16 +770,16 @@ namespace ship_evaluator
                     EveDB.invTypesRow chargerow = evedb_.invTypes.FindBytypeID(chargeid);
                     TurretCharge tc = new TurretCharge(evedb_, ((int)SelectedTurretID), chargeid, SelectedCharacterSkill());
 
-                    double dmg_emp = chargerow.GetAttributeFloat(114, 0);
-                    double dmg_exp = chargerow.GetAttributeFloat(116, 0);
-                    double dmg_kin = chargerow.GetAttributeFloat(117, 0);
-                    double dmg_therm = chargerow.GetAttributeFloat(118, 0);
+                    double dmg_emp = chargerow.GetAttributeFloat(EveAttribute.emDamage, 0);
+                    double dmg_exp = chargerow.GetAttributeFloat(EveAttribute.explosiveDamage, 0);
+                    double dmg_kin = chargerow.GetAttributeFloat(EveAttribute.kineticDamage, 0);
+                    double dmg_therm = chargerow.GetAttributeFloat(EveAttribute.thermalDamage, 0);
 
                     // Missing damage attributes default to 0. Missing signature, range and falloff
                     // attributes default to 1, which makes them act as neutral factors.
-                    double sigradius = chargerow.GetAttributeFloat(120, 1);
-                    double charge_range = chargerow.GetAttributeFloat(517, 1);
-                    double charge_falloff = chargerow.GetAttributeFloat(244, 1);
+                    double sigradius = chargerow.GetAttributeFloat(EveAttribute.weaponRangeMultiplier, 1);
+                    double charge_range = chargerow.GetAttributeFloat(EveAttribute.fallofMultiplier, 1);
+                    double charge_falloff = chargerow.GetAttributeFloat(EveAttribute.trackingSpeedMultiplier, 1);
                     string chargename = evedb_.invTypes.FindBytypeID(chargeid).typeName;
                     ListViewItem lvi = new ListViewItem(new string[]{
                             chargename, //name
@@ -821,8 +822,8 @@ namespace ship_evaluator
             {
                 if (IsWeaponEnable(weapon.typeID))
                 {
-                    EveDB.dgmTypeAttributesRow dgmRow = weapon.GetAttribute(128);
-                    // Only turrets whose attribute 128 equals the selected size code are listed,
+                    EveDB.dgmTypeAttributesRow dgmRow = weapon.GetAttribute(EveAttribute.chargeSize);
+                    // Only turrets whose charge size equals the selected size code are listed,
                     // where XLarge = 4 and Small = 1. Turrets without that attribute are skipped.
                     if (dgmRow != null && dgmRow.valueInt == getSelectedWeaponSize())
                         listBoxWeapon.Items.Add(new iditem(weapon.typeID, evedb_));

@@ -1,4 +1,5 @@
 using System;
+using evedata;
 
 namespace ship_evaluator
 {
@@ -26,13 +27,13 @@ namespace ship_evaluator
         double activationCost_ = 0.0;
 
         private int[] turretskills = new int[] {
-                3312,
-                3311,
-                3317,
-                3310,
-                3300,
-                3315,
-                3316
+                EveSkill.Motion_Prediction,
+                EveSkill.Sharpshooter,
+                EveSkill.Trajectory_Analysis,
+                EveSkill.Rapid_Firing,
+                EveSkill.Gunnery,
+                EveSkill.Surgical_Strike,
+                EveSkill.Controlled_Bursts
             };
 
         public evedb.CharacterSkill getCharactorSkill()
@@ -76,44 +77,44 @@ namespace ship_evaluator
         }
 
         /// <summary>
-        /// Applies one general weapon skill as a per-level multiplier; with level 5 for 3312,
-        /// tracking is scaled by 1.25. Any id outside the turret skill list throws.
+        /// Applies one general weapon skill as a per-level multiplier; with level 5 for Motion
+        /// Prediction, tracking is scaled by 1.25. Any id outside the turret skill list throws.
         /// </summary>
         private void SkillEffect(int skillid, int level)
         {
             switch (skillid)
             {
-                case 3312:
+                case EveSkill.Motion_Prediction:
                     {
                         TSR_ *= (1.0 + level * 0.05);
                     }
                     break;
-                case 3311:
+                case EveSkill.Sharpshooter:
                     {
                         maxRange_ *= (1.0 + level * 0.05);
                     }
                     break;
-                case 3317:
+                case EveSkill.Trajectory_Analysis:
                     {
                         Falloff_ *= (1.0 + level * 0.05);
                     }
                     break;
-                case 3310:
+                case EveSkill.Rapid_Firing:
                     {
                         RoF_ *= (1.0 - level * 0.04);
                     }
                     break;
-                case 3300:
+                case EveSkill.Gunnery:
                     {
                         RoF_ *= (1.0 - level * 0.02);
                     }
                     break;
-                case 3315:
+                case EveSkill.Surgical_Strike:
                     {
                         damageMultiplier_ *= (1.0 + level * 0.03);
                     }
                     break;
-                case 3316:
+                case EveSkill.Controlled_Bursts:
                     {
                         activationCost_ *= (1.0 - level * 0.05);
                     }
@@ -132,48 +133,48 @@ namespace ship_evaluator
         {
             switch (skillid)
             {
-                case 11082:
-                case 11083:
-                case 11084:
-                case 12201:
-                case 12202:
-                case 12203:
-                case 12204:
-                case 12205:
-                case 12206:
-                case 12207:
-                case 12208:
-                case 12209:
-                case 12210:
-                case 12211:
-                case 12212:
-                case 12213:
-                case 12214:
-                case 12215:
+                case EveSkill.Small_Railgun_Specialization:
+                case EveSkill.Small_Beam_Laser_Specialization:
+                case EveSkill.Small_Autocannon_Specialization:
+                case EveSkill.Small_Artillery_Specialization:
+                case EveSkill.Medium_Artillery_Specialization:
+                case EveSkill.Large_Artillery_Specialization:
+                case EveSkill.Medium_Beam_Laser_Specialization:
+                case EveSkill.Large_Beam_Laser_Specialization:
+                case EveSkill.Medium_Railgun_Specialization:
+                case EveSkill.Large_Railgun_Specialization:
+                case EveSkill.Medium_Autocannon_Specialization:
+                case EveSkill.Large_Autocannon_Specialization:
+                case EveSkill.Small_Blaster_Specialization:
+                case EveSkill.Medium_Blaster_Specialization:
+                case EveSkill.Large_Blaster_Specialization:
+                case EveSkill.Small_Pulse_Laser_Specialization:
+                case EveSkill.Medium_Pulse_Laser_Specialization:
+                case EveSkill.Large_Pulse_Laser_Specialization:
                     {
                         if (turret.isDirectReqSkill(skillid))
                             damageMultiplier_ *= (1.0 + level * 0.02);
                     }
                     break;
-                case 3301:
-                case 3302:
-                case 3303:
-                case 3304:
-                case 3305:
-                case 3306:
-                case 3307:
-                case 3308:
-                case 3309:
+                case EveSkill.Small_Hybrid_Turret:
+                case EveSkill.Small_Projectile_Turret:
+                case EveSkill.Small_Energy_Turret:
+                case EveSkill.Medium_Hybrid_Turret:
+                case EveSkill.Medium_Projectile_Turret:
+                case EveSkill.Medium_Energy_Turret:
+                case EveSkill.Large_Hybrid_Turret:
+                case EveSkill.Large_Projectile_Turret:
+                case EveSkill.Large_Energy_Turret:
 
-                case 20327: 
+                case EveSkill.Capital_Energy_Turret: 
                     {
                         if (turret.isDirectReqSkill(skillid))
                             damageMultiplier_ *= 1.0 + level * 0.05;
                     }
                     break;
 
-                case 21666:
-                case 21667:
+                case EveSkill.Capital_Hybrid_Turret:
+                case EveSkill.Capital_Projectile_Turret:
                     {
                         if (turret.isDirectReqSkill(skillid))
                             damageMultiplier_ *= 1.0 + level * 0.05;
@@ -209,36 +210,36 @@ namespace ship_evaluator
         {
             // Base values must be set before the skill passes below, since those scale them in
             // place.
-            optimalSigRadius_ = turret.GetAttribute(620).Value;
-            double trackingspeed = turret.GetAttribute(160).Value;
+            optimalSigRadius_ = turret.GetAttribute(EveAttribute.optimalSigRadius).Value;
+            double trackingspeed = turret.GetAttribute(EveAttribute.trackingSpeed).Value;
             // Charges without a tracking or falloff modifier default to 1, leaving the turret
             // value unchanged.
-            double chargeTrackingMultiplier = charge.GetAttributeFloat(244, 1.0f);
+            double chargeTrackingMultiplier = charge.GetAttributeFloat(EveAttribute.trackingSpeedMultiplier, 1.0f);
             TSR_ = trackingspeed * chargeTrackingMultiplier;
 
-            double optimalrange = turret.GetAttribute(54).Value;
-            double chargerange = charge.GetAttribute(120).Value;
+            double optimalrange = turret.GetAttribute(EveAttribute.maxRange).Value;
+            double chargerange = charge.GetAttribute(EveAttribute.weaponRangeMultiplier).Value;
 
             maxRange_ = chargerange * optimalrange;
 
-            double falloffrange = turret.GetAttribute(158).Value;
-            double chargefalloffrangemodifier = charge.GetAttributeFloat(517, 1.0f);
+            double falloffrange = turret.GetAttribute(EveAttribute.falloff).Value;
+            double chargefalloffrangemodifier = charge.GetAttributeFloat(EveAttribute.fallofMultiplier, 1.0f);
             Falloff_ = falloffrange * chargefalloffrangemodifier;
 
             // The rate of fire attribute is divided by 1000, so RoF_ is seconds per shot.
-            RoF_ = turret.GetAttribute(51).Value / 1000.0;
-            damageMultiplier_ = turret.GetAttribute(64).Value;
+            RoF_ = turret.GetAttribute(EveAttribute.speed).Value / 1000.0;
+            damageMultiplier_ = turret.GetAttribute(EveAttribute.damageMultiplier).Value;
 
-            dmg_[0] = charge.GetAttribute(114).Value;
-            dmg_[1] = charge.GetAttribute(116).Value;
-            dmg_[2] = charge.GetAttribute(117).Value;
-            dmg_[3] = charge.GetAttribute(118).Value;
+            dmg_[0] = charge.GetAttribute(EveAttribute.emDamage).Value;
+            dmg_[1] = charge.GetAttribute(EveAttribute.explosiveDamage).Value;
+            dmg_[2] = charge.GetAttribute(EveAttribute.kineticDamage).Value;
+            dmg_[3] = charge.GetAttribute(EveAttribute.thermalDamage).Value;
 
             alldmg_ = dmg_[0] + dmg_[1] + dmg_[2] + dmg_[3];
 
-            activationCost_ = turret.GetAttributeFloat(6, 0.0f);
-            // Attribute 317 is taken as a percentage change; 10 raises activation cost by 10%.
-            activationCost_ *= (1.0 + charge.GetAttributeFloat(317, 0.0f) / 100.0);
+            activationCost_ = turret.GetAttributeFloat(EveAttribute.capacitorNeed, 0.0f);
+            // capNeedBonus is taken as a percentage change; 10 raises activation cost by 10%.
+            activationCost_ *= (1.0 + charge.GetAttributeFloat(EveAttribute.capNeedBonus, 0.0f) / 100.0);
 
             // Without a character the base values are kept as they are.
             if (skill_ != null)

@@ -1,3 +1,4 @@
+using evedata;
 using evedb;
 using System;
 using System.Collections.Generic;
@@ -7,12 +8,12 @@ namespace ship_evaluator
     class util
     {
         private static List<int> ignoreAttribute = new List<int>(new int[]{
-            182,
-            183,
-            184,
-            277,
-            278,
-            279
+            EveAttribute.requiredSkill1,
+            EveAttribute.requiredSkill2,
+            EveAttribute.requiredSkill3,
+            EveAttribute.requiredSkill1Level,
+            EveAttribute.requiredSkill2Level,
+            EveAttribute.requiredSkill3Level
         });
 
         private static void
@@ -72,13 +73,13 @@ namespace ship_evaluator
         {
             List<int> result = new List<int>();
 
-            int[] sizeAttributes = { 604,
-                                     605,
-                                     606,
-                                     609,
-                                     610 };
+            int[] chargeGroupAttributes = { EveAttribute.chargeGroup1,
+                                     EveAttribute.chargeGroup2,
+                                     EveAttribute.chargeGroup3,
+                                     EveAttribute.chargeGroup4,
+                                     EveAttribute.chargeGroup5 };
 
-            foreach (int attributeID in sizeAttributes)
+            foreach (int attributeID in chargeGroupAttributes)
             {
                 EveDB.dgmTypeAttributesRow classRow =
                     evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)turretID, attributeID);   
@@ -91,13 +92,13 @@ namespace ship_evaluator
 
                     foreach (EveDB.invTypesRow chargeRow in chargeRows)
                     {
-                        // Attribute 128 is compared on both sides; the lookups assume both the
+                        // Charge size is compared on both sides; the lookups assume both the
                         // turret and every charge carry it, otherwise the row is null and this
                         // throws.
                         int turretGranularity =
-                            evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)turretID, 128).valueInt;
+                            evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)turretID, EveAttribute.chargeSize).valueInt;
                         int chargeGranularity =
-                            evedb_.dgmTypeAttributes.FindBytypeIDattributeID(chargeRow.typeID, 128).valueInt;
+                            evedb_.dgmTypeAttributes.FindBytypeIDattributeID(chargeRow.typeID, EveAttribute.chargeSize).valueInt;
                         if (turretGranularity == chargeGranularity)
                         {
                             result.Add(chargeRow.typeID);
