@@ -141,18 +141,18 @@ namespace ship_evaluator
             //どうやっても市場に登場しているもの＝published
             //sisi・・・サーバーライブにしか登場しないもの
             EveDB.invTypesRow invtypes = evedb_.invTypes.FindBytypeID(typeid);
-            EveDB.dgmTypeAttributesRow techLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, EveAttribute.metaLevel);
-            EveDB.dgmTypeAttributesRow metaLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, EveAttribute.techLevel);
+            EveDB.dgmTypeAttributesRow metaLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, EveAttribute.metaLevel);
+            EveDB.dgmTypeAttributesRow techLevelRow = evedb_.dgmTypeAttributes.FindBytypeIDattributeID((short)typeid, EveAttribute.techLevel);
 
-            if (metaLevelRow != null && techLevelRow != null)
+            if (techLevelRow != null && metaLevelRow != null)
             {
-                if (metaLevelRow.valueInt == 1 && techLevelRow.valueInt == 0)
+                if (techLevelRow.valueInt == 1 && metaLevelRow.valueInt == 0)
                 {
                     //techI
                     if (!invtypes.published) return false;//do not use
                     return settingTechI.Checked;
                 }
-                else if (metaLevelRow.valueInt == 2)
+                else if (techLevelRow.valueInt == 2)
                 {
                     //techII
                     if (!invtypes.published) return false;//do not use
@@ -740,13 +740,13 @@ namespace ship_evaluator
             // A SelectedTurretID of 0, meaning no selection, finds no row and leaves the panels as
             // they are.
             short selecteditem = (short)SelectedTurretID;
-            EveDB.invTypesRow itemrows = evedb_.invTypes.FindBytypeID(selecteditem);
-            if (itemrows == null) return;
+            EveDB.invTypesRow itemrow = evedb_.invTypes.FindBytypeID(selecteditem);
+            if (itemrow == null) return;
 
             util.ShowTypeAttributes(evedb_, turretAttribute, selecteditem);
 
-            textBoxDescription.Text = "Turret: " + itemrows.typeName + Environment.NewLine
-                + itemrows.description + Environment.NewLine;
+            textBoxDescription.Text = "Turret: " + itemrow.typeName + Environment.NewLine
+                + itemrow.description + Environment.NewLine;
 
             treeReqSkill.BeginUpdate();
             treeReqSkill.Nodes.Clear();
@@ -775,17 +775,17 @@ namespace ship_evaluator
                     double dmg_kin = chargerow.GetAttributeFloat(EveAttribute.kineticDamage, 0);
                     double dmg_therm = chargerow.GetAttributeFloat(EveAttribute.thermalDamage, 0);
 
-                    // Missing damage attributes default to 0. Missing signature, range and falloff
-                    // attributes default to 1, which makes them act as neutral factors.
-                    double sigradius = chargerow.GetAttributeFloat(EveAttribute.weaponRangeMultiplier, 1);
-                    double charge_range = chargerow.GetAttributeFloat(EveAttribute.fallofMultiplier, 1);
-                    double charge_falloff = chargerow.GetAttributeFloat(EveAttribute.trackingSpeedMultiplier, 1);
+                    // Missing damage attributes default to 0. Missing range, falloff and tracking
+                    // multipliers default to 1, which makes them act as neutral factors.
+                    double charge_range = chargerow.GetAttributeFloat(EveAttribute.weaponRangeMultiplier, 1);
+                    double charge_falloff = chargerow.GetAttributeFloat(EveAttribute.fallofMultiplier, 1);
+                    double charge_tracking = chargerow.GetAttributeFloat(EveAttribute.trackingSpeedMultiplier, 1);
                     string chargename = evedb_.invTypes.FindBytypeID(chargeid).typeName;
                     ListViewItem lvi = new ListViewItem(new string[]{
                             chargename, //name
-                            sigradius.ToString(), //sigradius
                             charge_range.ToString(),//r
                             charge_falloff.ToString(),//f
+                            charge_tracking.ToString(),//tsr
                             dmg_emp.ToString(),//em
                             dmg_exp.ToString(),//exp
                             dmg_kin.ToString(),//kin
@@ -991,7 +991,7 @@ namespace ship_evaluator
 
         List<CharacterSkill> characters_ = new List<CharacterSkill>();
 
-        void UpdateSkillListView(CharacterSkill skillxml)
+        void UpdateSkillListView(CharacterSkill character)
         {
             Dictionary<int, ListViewGroup> groupwork = new Dictionary<int, ListViewGroup>();
 
@@ -1001,11 +1001,11 @@ namespace ship_evaluator
             // Each skill group header is created once, on the first skill in that group, and
             // reused after that. FindBytypeID is not null-checked, so every skill id must exist in
             // invTypes.
-            foreach (int typeid in skillxml.Skills())
+            foreach (int typeid in character.Skills())
             {
                 EveDB.invTypesRow type = evedb_.invTypes.FindBytypeID(typeid);
                 string name = evedb_.invTypes.FindBytypeID(typeid).typeName;
-                int level = skillxml.GetSkillLevel(typeid);
+                int level = character.GetSkillLevel(typeid);
 
                 ListViewGroup group = null;
                 if (groupwork.ContainsKey(type.groupID))

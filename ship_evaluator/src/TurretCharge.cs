@@ -129,7 +129,7 @@ namespace ship_evaluator
         /// Applies weapon-specific skills, but only when the turret lists that skill as a direct
         /// requirement; unknown ids have no effect.
         /// </summary>
-        private void SkillEffect2(int skillid, int level)
+        private void ReqSkillEffect(int skillid, int level)
         {
             switch (skillid)
             {
@@ -260,7 +260,7 @@ namespace ship_evaluator
 
                     if (lev > 0)
                     {
-                        SkillEffect2(skillid, lev);
+                        ReqSkillEffect(skillid, lev);
                     }
                 }
             }

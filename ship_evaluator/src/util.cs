@@ -182,8 +182,8 @@ namespace ship_evaluator
                                     // Values outside 1 to 4 keep the raw number and the unit name.
                                     if( 1 <= val && val <= 4 )
                                     {
-                                        string[] right = new string[] { "Small", "Medium", "Large", "XLarge" };
-                                        valuestr = right[val - 1];
+                                        string[] sizeNames = new string[] { "Small", "Medium", "Large", "XLarge" };
+                                        valuestr = sizeNames[val - 1];
                                         unitstr = "-";
                                     }
                                 }
