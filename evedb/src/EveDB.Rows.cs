@@ -804,8 +804,7 @@ namespace evedb {
             {
                 // The lookup is keyed by the typeID and attributeID pair. A null result means this
                 // type does not carry that attribute.
-                dgmTypeAttributesRow row = DB.dgmTypeAttributes.byTypeidAttributeid( typeID, attributeID);
-                return row;
+                return DB.dgmTypeAttributes.byTypeidAttributeid( typeID, attributeID);
             }
             /// <summary>
             /// This returns def when the attribute is missing or both of its value columns are
@@ -823,7 +822,7 @@ namespace evedb {
                     return def;
                 else
                     if (row.IsvalueIntNull())
-                        return (double)row.valueFloat;
+                        return row.valueFloat;
                     else
                         return row.valueInt;
             }
@@ -846,8 +845,7 @@ namespace evedb {
             public dgmTypeEffectsRow GetEffect(int effectID)
             {
                 // This returns null when this type does not have the given effect.
-                dgmTypeEffectsRow row = DB.dgmTypeEffects.byTypeidEffectid( typeID, effectID);
-                return row;
+                return DB.dgmTypeEffects.byTypeidEffectid( typeID, effectID);
             }        
             
             /// <summary>

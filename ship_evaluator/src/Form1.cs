@@ -216,8 +216,6 @@ namespace ship_evaluator
             // and nothing is plotted.
             if (!graphUpdate) return;
 
-            GraphItemCB drawGraphItem = null;
-
             int SigRadius = trackBarSigRadius.Value;
             int TransVelo = trackBarTransVelo.Value;
 
@@ -289,17 +287,13 @@ namespace ship_evaluator
                 // scan of the data.
                 trackingGraph.yAxis.to = 1;
 
-                if (drawGraphItem == null)
+                IterateGraphItem((TurretCharge tc, Color color) =>
                 {
-                    drawGraphItem = (TurretCharge tc, Color color) =>
-                    {
-                        double maxdpsrange = tc.ExpectedMaxChanceDistance(TransVelo, SigRadius);
-                        double maxchance = tc.ChanceToHit(maxdpsrange, TransVelo, SigRadius);
-                        trackingGraph.Functions.Add(new GraphControl.Func((double t) =>
-                        { return tc.ChanceToHit(t * 1000, TransVelo, SigRadius); }, color, GraphDescription(tc, maxdpsrange, maxchance)));
-                    };
-                }
-                IterateGraphItem(drawGraphItem);
+                    double maxdpsrange = tc.ExpectedMaxChanceDistance(TransVelo, SigRadius);
+                    double maxchance = tc.ChanceToHit(maxdpsrange, TransVelo, SigRadius);
+                    trackingGraph.Functions.Add(new GraphControl.Func((double t) =>
+                    { return tc.ChanceToHit(t * 1000, TransVelo, SigRadius); }, color, GraphDescription(tc, maxdpsrange, maxchance)));
+                });
                 trackingGraph.yAxis.gridstep = trackingGraph.yAxis.to / 5;
             }
             else
@@ -768,7 +762,7 @@ namespace ship_evaluator
                 if (IsChargeEnable(chargeid))
                 {
                     EveDB.invTypesRow chargerow = evedb_.invTypes.FindBytypeID(chargeid);
-                    TurretCharge tc = new TurretCharge(evedb_, ((int)SelectedTurretID), chargeid, SelectedCharacterSkill());
+                    TurretCharge tc = new TurretCharge(evedb_, SelectedTurretID, chargeid, SelectedCharacterSkill());
 
                     double dmg_emp = chargerow.GetAttributeFloat(EveAttribute.emDamage, 0);
                     double dmg_exp = chargerow.GetAttributeFloat(EveAttribute.explosiveDamage, 0);
@@ -1014,8 +1008,7 @@ namespace ship_evaluator
                 }
                 else
                 {
-                    int gid = type.groupID;
-                    group = new ListViewGroup(evedb_.invGroups.FindBygroupID(gid).groupName);
+                    group = new ListViewGroup(evedb_.invGroups.FindBygroupID(type.groupID).groupName);
                     listSkill.Groups.Add(group);
                     groupwork.Add(type.groupID, group);
                 }

@@ -197,10 +197,10 @@ namespace ship_evaluator
                 return 0.0;
 
             double dmgout = alldmg_ -
-                (dmg_[0] * (double)resi[0] +
-                 dmg_[1] * (double)resi[1] +
-                 dmg_[2] * (double)resi[2] +
-                 dmg_[3] * (double)resi[3]) / 100.0;
+                (dmg_[0] * resi[0] +
+                 dmg_[1] * resi[1] +
+                 dmg_[2] * resi[2] +
+                 dmg_[3] * resi[3]) / 100.0;
 
 
             return dmgout / alldmg_;
@@ -296,8 +296,8 @@ namespace ship_evaluator
             int signatureRadius)
         {
             return evedata.Formula.chance_to_hit(x,
-                (double)transversalVelocity,
-                (double)signatureRadius,
+                transversalVelocity,
+                signatureRadius,
                 TSR, 
                 optimalSigRadius,
                 maxRange,
@@ -308,8 +308,8 @@ namespace ship_evaluator
             int signatureRadius)
         {
             return evedata.Formula.distance_at_maximum_chance_to_hit(
-                (double)transversalVelocity,
-                (double)signatureRadius,
+                transversalVelocity,
+                signatureRadius,
                 TSR,
                 optimalSigRadius,
                 maxRange,
@@ -335,15 +335,11 @@ namespace ship_evaluator
 
         private double HitQualityDPSModifier(double hitchance)
         {
-            double sum = 0.0;
-
             // The first 1% of hit chance counts at triple damage; above that each step counts at
             // the average of 0.99 and the chance. For a chance of 0.5 this gives 0.03 + 0.49 *
             // 1.49 / 2, about 0.395.
-            sum =   System.Math.Min(hitchance , 0.01) * 3 +
+            return  System.Math.Min(hitchance , 0.01) * 3 +
                     System.Math.Max(hitchance - 0.01 , 0) * (0.99 + hitchance) / 2.0;
-
-            return sum;
         }
 
         public double HitQualityExpectedDPS(double x, 
@@ -373,7 +369,7 @@ namespace ship_evaluator
             double chance,
             int signatureRadius)
         {
-            return evedata.Formula.trackable_transversal_velocity(x, chance, (double)signatureRadius, TSR, optimalSigRadius, maxRange, Falloff);
+            return evedata.Formula.trackable_transversal_velocity(x, chance, signatureRadius, TSR, optimalSigRadius, maxRange, Falloff);
         }
 
         public double RoF

@@ -57,7 +57,7 @@ namespace ship_evaluator
                 // A negative id or zero level marks an empty slot and adds no node.
                 if (skillID >= 0 && skillLevel > 0)
                 {
-                    AddSkillReqSkill(evedb_, nodes, ch, (int)skillID, (int)skillLevel);                    
+                    AddSkillReqSkill(evedb_, nodes, ch, skillID, skillLevel);                    
                 }                
             }
         }
