@@ -1391,7 +1391,7 @@ namespace ship_evaluator
             this.settingNamed.TabIndex = 37;
             this.settingNamed.Text = "Named";
             this.settingNamed.UseVisualStyleBackColor = true;
-            this.settingNamed.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.settingNamed.CheckedChanged += new System.EventHandler(this.settingNamed_CheckedChanged);
             // 
             // comboBoxGraphMode
             // 

@@ -900,7 +900,7 @@ namespace ship_evaluator
             UpdateTurretListbox();
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void settingNamed_CheckedChanged(object sender, EventArgs e)
         {
             UpdateTurretListbox();
         }
